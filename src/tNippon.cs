@@ -1,0 +1,24 @@
+using System.Data.SqlClient;
+using System.Web;
+using TBLibrary;
+
+namespace TransferLibrary
+{
+    public partial class tNippon
+    {
+        public partial class kuki
+        {
+            public string deger
+            {
+                get
+                {
+                    return pdn;
+                }
+                set
+                {
+                    pdn = value;
+                }
+            }
+        }
+    }
+}
