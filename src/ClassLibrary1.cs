@@ -6,12 +6,10 @@ using System.Net.Sockets;
 using System.Timers;
 using System.Xml;
 using System.Xml.Serialization;
-using ActiveUp.Net.Mail;
 using HtmlAgilityPack;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using TBLibrary;
-using TrmCap;
 namespace TransferLibrary
 {
 public class Sirketler

@@ -8,6 +8,7 @@ namespace TransferLibrary
     {
         public partial class kuki
         {
+            private string pdn;
             public string deger
             {
                 get
