@@ -1,7 +1,7 @@
 // Stand-in for the maker's TBLibrary, which is not in this repository and no registry serves.
 // It holds only what TransferLibrary calls: bl.bcx(int), the string pool lookup. The pool is
 // stand-in data, not the maker's: company codes "001" to "066" in the order their keys first
-// appear in src/ClassLibrary1.cs, and a company name for each name key of Sirketler.sirketAl.
+// appear in src/Sirketler.cs, and a company name for each name key of Sirketler.sirketAl.
 using System.Collections.Generic;
 
 namespace TBLibrary
