@@ -115,64 +115,64 @@ namespace TransferLibrary
 {
 public class SubBranchCodeContext
 	{
-		private object haq;
-		private object har;
-		private object has;
-		private object hat;
-		private object hau;
+		private object productionCode;
+		private object reinsuranceCode;
+		private object accountingCode;
+		private object damageCode;
+		private object secondBranchCode;
 		public object ProductionCode
 		{
 			get
 			{
-				return haq;
+				return productionCode;
 			}
 			set
 			{
-				haq = value;
+				productionCode = value;
 			}
 		}
 		public object ReinsuranceCode
 		{
 			get
 			{
-				return har;
+				return reinsuranceCode;
 			}
 			set
 			{
-				har = value;
+				reinsuranceCode = value;
 			}
 		}
 		public object AccountingCode
 		{
 			get
 			{
-				return has;
+				return accountingCode;
 			}
 			set
 			{
-				has = value;
+				accountingCode = value;
 			}
 		}
 		public object DamageCode
 		{
 			get
 			{
-				return hat;
+				return damageCode;
 			}
 			set
 			{
-				hat = value;
+				damageCode = value;
 			}
 		}
 		public object SecondBranchCode
 		{
 			get
 			{
-				return hau;
+				return secondBranchCode;
 			}
 			set
 			{
-				hau = value;
+				secondBranchCode = value;
 			}
 		}
 		public SubBranchCodeContext()
@@ -185,17 +185,17 @@ namespace TransferLibrary
 [System.Xml.Serialization.XmlRootAttribute(ElementName="SumBP", Namespace="http://tempuri.org/")]
 public class SumBP
 	{
-		private string hav;
+		private string nil;
 		[System.Xml.Serialization.XmlAttributeAttribute("nil", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
 		public string Nil
 		{
 			get
 			{
-				return hav;
+				return nil;
 			}
 			set
 			{
-				hav = value;
+				nil = value;
 			}
 		}
 		public SumBP()
@@ -208,17 +208,17 @@ namespace TransferLibrary
 [System.Xml.Serialization.XmlRootAttribute(ElementName="SumSP", Namespace="http://tempuri.org/")]
 public class SumSP
 	{
-		private string haw;
+		private string nil;
 		[System.Xml.Serialization.XmlAttributeAttribute("nil", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
 		public string Nil
 		{
 			get
 			{
-				return haw;
+				return nil;
 			}
 			set
 			{
-				haw = value;
+				nil = value;
 			}
 		}
 		public SumSP()
@@ -231,17 +231,17 @@ namespace TransferLibrary
 [System.Xml.Serialization.XmlRootAttribute(ElementName="SumTP", Namespace="http://tempuri.org/")]
 public class SumTP
 	{
-		private string hax;
+		private string nil;
 		[System.Xml.Serialization.XmlAttributeAttribute("nil", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
 		public string Nil
 		{
 			get
 			{
-				return hax;
+				return nil;
 			}
 			set
 			{
-				hax = value;
+				nil = value;
 			}
 		}
 		public SumTP()

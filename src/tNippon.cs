@@ -8,16 +8,16 @@ namespace TransferLibrary
     {
         public partial class kuki
         {
-            private string pdn;
+            private string kukiDegeri;
             public string deger
             {
                 get
                 {
-                    return pdn;
+                    return kukiDegeri;
                 }
                 set
                 {
-                    pdn = value;
+                    kukiDegeri = value;
                 }
             }
         }
