@@ -8,7 +8,7 @@ namespace TransferLibrary
             BitisTarihiI, ZeyilTarihiI, ZeyilBaslangicTarihiI, ZeyilBitisTarihiI, PlakaIlKoduI, PlakaI, NetPrimI, BrutPrimI, KomisyonI, NetPrimTLI, BrutPrimTLI, KomisyonTLI, DKomisyonI, SirketKoduI, SirketAdiI,
            AcenteNoI, BransNoI, tescilKodI, tescilNoI, isTCI, SanalPosI, AracMarkasiI, AracMarkaTipiI, AracKoduI, MarkaKoduI, TipKoduI, AracModelYiliI, TrafikTescilTarihiI, SigortaliIlAdiI, SigortaliDogumTarihiI, SigortaliEPostaI,
            AracMotorNoI, AracSasiNoI, GiderVergisiI, YSVI, TrafikGelistirmeFonuI, GuvenceHesapPayiI, GiderVergisiTLI, YSVTLI, TrafikGelistirmeFonuTLI, GuvenceHesapPayiTLI, DovizTipiI, KurI, SigortaliNoI, SigortaliAdresI, SigortaEttirenAdiI,
-           SigortaEttirenSoyadiI, SigortaEttirenUnvanI, SigortaEttirenTCKimlikNoI, SigortaEttirenVergiNoI, SigortaEttirenEPostaI, SirketKullaniciI, YabanciKimlikNoI, TaksitTarihiI, TaksitTutariI, TaksitTutariTLI, DogumTarihiI, DainMurteheniI,
+           SigortaEttirenSoyadiI, SigortaEttirenUnvanI, SigortaEttirenTCKimlikNoI, SigortaEttirenVergiNoI, SigortaEttirenEPostaI, SirketKullaniciI, YabanciKimlikNoI, TaksitTarihiI, TaksitTutariI, TaksitTutariTLI, DogumTarihiI, DainMurtehinI,
            OncekiSirketKoduI, OncekiAcenteKoduI, OncekiPoliceNoI, OncekiYenilemeNoI, AracTrafikCikisI, TescilBelgeI, AracKullanimTarziI, SigortaEttirenAdresNoI, SigortaEttirenAdresiI, SigortaliIlceAdiI, SigortaEttirenIlAdiI, SigortaEttirenIlceAdiI,
            SigortaEttirenIlKoduI, SigortaEttirenIlceKoduI, TahsilatSekliI, SigortaEttirenisTCI, DaskPoliceNoI, SigortaliIlKoduI, SigortaliIlceKoduI, RizikoAdresI, RizikoIlKoduI, RizikoIlceKoduI, RizikoIlI, RizikoIlceI, AracYolcuSayisiI, AciklamaI, HesapKoduI, AcenteAdiI,
            AcenteHesapI, TemsilciI, TelefonI, CepI, GrupAdiI, isAktifI, CaddeI, SokakI, BinaI, SemtI, SablonI, MusteriNoI, AileNoI, CinsiyetI, YakinligiI;
@@ -118,7 +118,7 @@ namespace TransferLibrary
         public int TaksitTutari { get => TaksitTutariI; set => TaksitTutariI = value; }
         public int TaksitTutariTL { get => TaksitTutariTLI; set => TaksitTutariTLI = value; }
         public int DogumTarihi { get => DogumTarihiI; set => DogumTarihiI = value; }
-        public int DainMurtehin { get => DainMurteheniI; set => DainMurteheniI = value; }
+        public int DainMurtehin { get => DainMurtehinI; set => DainMurtehinI = value; }
         public int OncekiSirketKodu { get => OncekiSirketKoduI; set => OncekiSirketKoduI = value; }
         public int OncekiAcenteKodu { get => OncekiAcenteKoduI; set => OncekiAcenteKoduI = value; }
         public int OncekiPoliceNo { get => OncekiPoliceNoI; set => OncekiPoliceNoI = value; }
