@@ -10,8 +10,8 @@ namespace TransferLibrary
         {
             decimal dDeger;
             System.Globalization.NumberStyles styles = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;
-            System.Globalization.CultureInfo MyCultureInfoonICI = System.Globalization.CultureInfo.CreateSpecificCulture("en-GB");
-            decimal.TryParse(deger, styles, MyCultureInfoonICI, out dDeger);
+            System.Globalization.CultureInfo MyCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture("en-GB");
+            decimal.TryParse(deger, styles, MyCultureInfo, out dDeger);
             return dDeger;
         }
     }

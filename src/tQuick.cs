@@ -8,7 +8,7 @@ namespace TransferLibrary
 {
     public partial class tQuick
     {
-        private bool ppm(JToken token, string key)
+        private bool anahtarVarMi(JToken token, string key)
         {
             if (token != null && key != null && token[key] != null) return true;
             return false;
